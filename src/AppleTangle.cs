@@ -3,7 +3,7 @@ namespace UnityEngine.Purchasing.Security {
     {
         /// <summary>
         /// Returns null only when IsPopulated is false, so callers must check for null; with
-        /// IsPopulated fixed to true below, the shown code always reaches the decode call.
+        /// IsPopulated fixed to true below, Data() always reaches the decode call.
         /// </summary>
         public static byte[] Data() {
         	if (IsPopulated == false)
